@@ -1,0 +1,15 @@
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Model;
+using System.Windows;
+using Raltalix.DataAccess;
+
+namespace Raltalix.AppMain.Data
+{
+    public class BsbzAccess
+    {
+       /// <summary>
+       /// The data access component used by every query in this class.
+       /// </summary>
+       CommonComponent com;
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Model;
+using Raltalix.DataAccess;
+
+namespace Raltalix.AppMain.Data
+{
+    public class newBsbzAccess
+    {
+        /// <summary>
+        /// The data access component used by every query in this class.
+        /// </summary>
+        CommonComponent com;
+    }
+}
