@@ -11,7 +11,6 @@ using System.IO.Compression;
 using Ionic.Crc;
 using Ionic.BZip2;
 using Ionic.Zip;
-using Raltalix.AppMain.Utility;
 
 namespace Raltalix.AppMain
 {

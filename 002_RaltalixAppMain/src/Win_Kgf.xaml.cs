@@ -8,9 +8,7 @@ using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Microsoft.Win32;
 using Raltalix.DataAccess;
-using Raltalix.AppMain.Utility;
 using Raltalix.AppMain.Hardware.DataModel;
-using Raltalix.AppMain.Hardware.Common;
 
 namespace Raltalix.AppMain
 {

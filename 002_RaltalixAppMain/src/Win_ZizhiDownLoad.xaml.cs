@@ -10,7 +10,6 @@ using System.IO.Compression;
 using Ionic.Crc;
 using Ionic.BZip2;
 using Ionic.Zip;
-using Raltalix.AppMain.Utility;
 using Newtonsoft.Json;
 using System.Web;
 using Raltalix.AppMain.Access;

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Resources;
 using System.Windows.Controls;
 using Raltalix.AppMain.Hardware;
-using Raltalix.AppMain.Hardware.Common;
 using Raltalix.AppMain.Hardware.DataModel;
 
 namespace Raltalix.AppMain.Access

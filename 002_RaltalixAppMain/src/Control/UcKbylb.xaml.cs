@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using Raltalix.DataAccess;
 using Newtonsoft.Json;
 using Raltalix.AppMain.Data;
-using Raltalix.AppMain.Utility;
 using Microsoft.JScript;
 
 namespace Raltalix.AppMain.Control

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GalaSoft.MvvmLight;
 using Raltalix.AppMain.Common;
 using System.Web;
-using Raltalix.AppMain.Utility;
 
 namespace Raltalix.AppMain.Model
 {

@@ -1,0 +1,9 @@
+namespace Raltalix.AppMain.Hardware.DataModel
+{
+    /// <summary>
+    /// pdf签章记录
+    /// </summary>
+    public class TreePdfDetail
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Raltalix.AppMain.Model
+{
+    /// <summary>
+    /// 资质信息
+    /// </summary>
+    public class ZizhiModel
+    {
+    }
+}

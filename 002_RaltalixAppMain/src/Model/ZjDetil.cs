@@ -1,0 +1,9 @@
+namespace Raltalix.AppMain.Model
+{
+    /// <summary>
+    /// 章节详情
+    /// </summary>
+    public class ZjDetil
+    {
+    }
+}
