@@ -7,8 +7,8 @@
 # - TMPDIR, where the setup makes RaltalixDoSetup before the run and looks for the marker 1.txt after it.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-exe="$root/001_CheckFrame/bin/Debug/net48/CheckFrame.exe"
-[ -f "$exe" ] || dotnet build -nologo -v q "$root/001_CheckFrame/CheckFrame.csproj"
+exe="$root/CheckFrame/bin/Debug/net48/CheckFrame.exe"
+[ -f "$exe" ] || dotnet build -nologo -v q "$root/CheckFrame/CheckFrame.csproj"
 work=$(mktemp -d)
 mkdir -p "$work/run/\\..\\Microsoft.NET\\Framework/v4.0.30319" "$work/tmp/RaltalixDoSetup"
 cp -r "$root/stubs/registry" "$work/registry"

@@ -17,7 +17,7 @@ public class CheckFrameTests
     public void MarkerIsMadeOnlyForAV4FolderAndTheFullKey(string version, bool withKey, bool markerExpected)
     {
         string root = Metadata("RepoRoot");
-        string exe = Path.Combine(root, "001_CheckFrame", "bin", Metadata("Configuration"), "net48", "CheckFrame.exe");
+        string exe = Path.Combine(root, "CheckFrame", "bin", Metadata("Configuration"), "net48", "CheckFrame.exe");
         string temp = Directory.CreateTempSubdirectory("checkframe").FullName;
         string work = Path.Combine(temp, "run");
         Directory.CreateDirectory(Path.Combine(work, @"\..\Microsoft.NET\Framework", version));
