@@ -15,7 +15,7 @@ using Ionic.Zip;
 namespace Raltalix.AppMain
 {
     /// <summary>
-    /// ZizhiDownLoad.xaml 的交互逻辑
+    /// Win_DownLoad.xaml 的交互逻辑
     /// </summary>
     public partial class Win_DownLoad : Window
     {
