@@ -43,6 +43,6 @@ namespace Raltalix.AppMain.Control
         /// <summary>
         /// Decimal keeps the price total free of binary rounding errors.
         /// </summary>
-        private decimal finaalSub;
+        private decimal finalSub;
     }
 }
